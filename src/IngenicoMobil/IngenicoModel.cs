@@ -74,10 +74,9 @@ namespace IngenicoMobil
             get
             {
                 List<ReceiptsSerialized> result = new List<ReceiptsSerialized>();
-                // Throws NullReferenceException when receiptsSerialized is null. That includes
-                // serializing a BillReq whose list was never set. An empty list gives an empty
-                // result.
-                foreach (var item in receiptsSerialized)
+                // A null receiptsSerialized, as in a BillReq whose list was never set, reads like
+                // an empty list and gives an empty result, so such a bill can still be serialized.
+                foreach (var item in receiptsSerialized ?? new List<string>())
                 {
                     // Each element must be a complete ReceiptsSerialized JSON object. Malformed
                     // text makes Json.NET throw, and the whole read fails. The result keeps the

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using IngenicoMobil;
 using Newtonsoft.Json;
@@ -40,7 +39,7 @@ public class BillReqTests
     public void ReceiptErrorPaths()
     {
         Assert.Empty(Bill().ReceiptsSerialized_);
-        Assert.Throws<NullReferenceException>(() => new BillReq().ReceiptsSerialized_);
+        Assert.Empty(new BillReq().ReceiptsSerialized_);
         Assert.ThrowsAny<JsonException>(() => Bill(First, "{\"receiptNo\":").ReceiptsSerialized_);
     }
 
@@ -59,6 +58,10 @@ public class BillReqTests
         Assert.Equal(new[] { 7, 8 }, back.ConvertAll(r => r.receiptNo));
         Assert.Equal(PaymentType.PAYMENTTYPE_CREDITCARD, back[0].PaymentList[1].paymentType);
         Assert.Equal(10m, back[0].PaymentList[1].Amount);
+
+        var unset = JObject.Parse(JsonConvert.SerializeObject(new BillReq()));
+        Assert.Equal(JTokenType.Null, unset["receiptsSerialized"].Type);
+        Assert.Empty((JArray)unset["ReceiptsSerialized_"]);
     }
 
     [Fact]
